@@ -1,0 +1,68 @@
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Model;
+using Common;
+
+namespace Entity
+{
+	/// <summary>
+	/// A class or group that children and per-class goods prices point to.
+	/// </summary>
+	public class MyClass
+	{
+		/// <summary>
+		/// Kept as a string, so ids compare as text. For example, "10" sorts before "9".
+		/// </summary>
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string id;
+		
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string name;
+		
+		/// <summary>
+		/// Free-text note with no rule on its content.
+		/// </summary>
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string remark;
+
+		public string Id
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public string Name
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public string Remark
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Model;
+using Common;
+
+namespace Entity
+{
+	/// <summary>
+	/// Inherits every class field, so one object can carry both an exact field match and a free
+	/// keyword.
+	/// </summary>
+	public class MyClassFilter : MyClass
+	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string keyword;
+
+		/// <summary>
+		/// A search keyword to use along with the inherited fields.
+		/// </summary>
+		public string Keyword
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+	}
+}

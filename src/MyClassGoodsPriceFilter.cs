@@ -1,0 +1,15 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Model;
+using Common;
+
+namespace Entity
+{
+	/// <summary>
+	/// Adds no fields, so a filter of this type matches on the inherited class, goods and price
+	/// only.
+	/// </summary>
+	public class MyClassGoodsPriceFilter : MyClassGoodsPrice
+	{
+	}
+}

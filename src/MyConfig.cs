@@ -1,0 +1,64 @@
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Model;
+using Common;
+
+namespace Entity
+{
+	/// <summary>
+	/// Settings entry stored as a key and value pair. The two static instances give shared, named
+	/// entries for keys the program uses itself.
+	/// </summary>
+	public class MyConfig
+	{
+		/// <summary>
+		/// These are shared by reference, so a change made through one is seen by every other user
+		/// of the field.
+		/// </summary>
+		public static MyConfig DBVERSION;
+		public static MyConfig NEXTNO;
+		
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string key;
+		
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string configValue;
+
+		public string Key
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public string Value
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		/// <summary>
+		/// Runs once, before the type is first used, and sets only each entry's key. The value is
+		/// left unset.
+		/// </summary>
+		static MyConfig()
+		{
+			   MyConfig.DBVERSION = new MyConfig() { Key = "DBVERSION" };
+			   MyConfig.NEXTNO = new MyConfig() { Key = "NEXTNO" };
+		}
+	}
+}

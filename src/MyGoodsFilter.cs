@@ -1,0 +1,65 @@
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Model;
+using Common;
+
+namespace Entity
+{
+	/// <summary>
+	/// Inherits every goods field and adds a price range and a keyword for searching.
+	/// </summary>
+	public class MyGoodsFilter : MyGoods
+	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private double priceMin;
+		
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private double priceMax;
+		
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string keyword;
+
+		public double PriceMin
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public double PriceMax
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return 0;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		/// <summary>
+		/// A search keyword to use along with the inherited fields and the price range.
+		/// </summary>
+		public string Keyword
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+	}
+}
