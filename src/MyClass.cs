@@ -30,11 +30,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return id;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				id = value;
 			}
 		}
 
@@ -43,11 +44,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return name;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				name = value;
 			}
 		}
 
@@ -56,11 +58,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return remark;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				remark = value;
 			}
 		}
 	}

@@ -32,11 +32,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return ownerClass;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				ownerClass = value;
 			}
 		}
 
@@ -45,11 +46,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return goods;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				goods = value;
 			}
 		}
 
@@ -58,11 +60,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return price;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				price = value;
 			}
 		}
 	}

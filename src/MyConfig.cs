@@ -29,11 +29,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return key;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				key = value;
 			}
 		}
 
@@ -42,11 +43,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return configValue;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				configValue = value;
 			}
 		}
 

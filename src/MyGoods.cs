@@ -44,11 +44,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return id;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				id = value;
 			}
 		}
 
@@ -57,11 +58,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return name;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				name = value;
 			}
 		}
 
@@ -70,11 +72,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return code;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				code = value;
 			}
 		}
 
@@ -83,11 +86,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return default(GoodsType);
+				return goodsType;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				goodsType = value;
 			}
 		}
 
@@ -96,11 +100,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return price;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				price = value;
 			}
 		}
 
@@ -109,11 +114,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return remark;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				remark = value;
 			}
 		}
 	}

@@ -24,11 +24,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return priceMin;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				priceMin = value;
 			}
 		}
 
@@ -37,11 +38,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return priceMax;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				priceMax = value;
 			}
 		}
 
@@ -53,11 +55,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return keyword;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				keyword = value;
 			}
 		}
 	}

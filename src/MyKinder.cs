@@ -40,11 +40,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return id;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				id = value;
 			}
 		}
 
@@ -53,11 +54,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return name;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				name = value;
 			}
 		}
 
@@ -66,11 +68,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return code;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				code = value;
 			}
 		}
 
@@ -79,11 +82,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return ownerClass;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				ownerClass = value;
 			}
 		}
 
@@ -92,11 +96,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return remark;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				remark = value;
 			}
 		}
 	}

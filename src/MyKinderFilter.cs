@@ -22,11 +22,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return keyword;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				keyword = value;
 			}
 		}
 	}

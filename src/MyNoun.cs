@@ -27,11 +27,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return id;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				id = value;
 			}
 		}
 
@@ -40,11 +41,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return cate;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				cate = value;
 			}
 		}
 
@@ -53,11 +55,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return nounValue;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				nounValue = value;
 			}
 		}
 	}
