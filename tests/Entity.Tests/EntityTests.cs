@@ -1,3 +1,4 @@
+using System;
 using Model;
 using Xunit;
 
@@ -63,6 +64,14 @@ namespace Entity.Tests
         {
             var noun = new MyNoun { Id = "5", Cate = "unit", Value = "box" };
             Assert.Equal(new[] { "5", "unit", "box" }, new[] { noun.Id, noun.Cate, noun.Value });
+        }
+
+        [Fact]
+        public void PrintRecordFilterKeepsItsBounds()
+        {
+            var filter = new MyPrintRecordFilter { DateMin = new DateTime(2026, 1, 1), DateMax = new DateTime(2026, 1, 31), AmountMin = 5, AmountMax = 50, HasPrint = false, Limit = 100 };
+            Assert.Equal((new DateTime(2026, 1, 1), new DateTime(2026, 1, 31)), (filter.DateMin.Value, filter.DateMax.Value));
+            Assert.Equal((5.0, 50.0, false, 100), (filter.AmountMin, filter.AmountMax, filter.HasPrint.Value, filter.Limit));
         }
     }
 }
