@@ -1,7 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
-using Model;
-
 namespace Entity
 {
 	/// <summary>
