@@ -56,8 +56,8 @@ namespace Entity
 		/// </summary>
 		static MyConfig()
 		{
-			   MyConfig.DBVERSION = new MyConfig() { Key = "DBVERSION" };
-			   MyConfig.NEXTNO = new MyConfig() { Key = "NEXTNO" };
+			MyConfig.DBVERSION = new MyConfig() { Key = "DBVERSION" };
+			MyConfig.NEXTNO = new MyConfig() { Key = "NEXTNO" };
 		}
 	}
 }
