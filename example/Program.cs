@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Entity;
 
-// Goes once through the library's jobs, printing what each object reads back.
+// Creates and fills each kind of entity once, printing what each object reads back.
 var sunflower = new MyClass { Id = "1", Name = "Sunflower", Remark = "morning" };
 var rose = new MyClass { Id = "2", Name = "Rose", Remark = "afternoon" };
 var classFilter = new MyClassFilter { Name = "Sunflower", Keyword = "sun" };
